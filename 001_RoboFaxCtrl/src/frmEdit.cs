@@ -1,0 +1,194 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using Telerik.WinControls;
+using Telerik.WinControls.Enumerations;
+using Telerik.WinControls.UI;
+using RoboFaxCtrl.BP;
+using RoboObj;
+
+namespace RoboFaxCtrl
+{
+    public partial class frmEdit : Telerik.WinControls.UI.RadForm
+    {
+        bool newObj;
+        List<CTestObj> testCases;
+        CTestObj currentObj;
+
+        public frmEdit(bool isNew, CTestObj obj, ref List<CTestObj> objs)
+        {
+            InitializeComponent();
+            newObj = isNew;
+            // The list is held by reference, so Save changes the caller's collection directly;
+            // nothing is copied back.
+            testCases = objs;
+            currentObj = obj;
+
+            if (newObj) // New test case
+            {
+                this.Text = "New Test Case";
+                // A new case gets a 32-character upper-case hex tag without dashes, for example
+                // "3F2504E04F8941D39A0C0305E82C3301".
+                txtTag.Text = Guid.NewGuid().ToString("N").ToUpper();
+                cboSendAsEmail.Checked = true;
+            }
+            else //edit
+            {
+                this.Text = "Edit Test Case";
+                txtAdminEmail.Text = obj.AdminEmail;
+                txtAttachment.Text = obj.Attachment;
+                txtFax.Text = obj.FaxNo;
+                txtFileDrop.Text = obj.NoticationDropFolder;
+                txtName.Text = obj.TestCaseName;
+                txtSleep.Text = obj.Sleep.ToString();
+                txtTag.Text = obj.Tag;
+                txtWait.Text = obj.WaitCycle.ToString();
+                txtCmd.Text = obj.CmdLine;
+                txtFXUser.Text = obj.FXUserName;
+                txtFxPass.Text = obj.FXPassword;
+                txtArgument.Text = obj.Argument;
+                cboActivate.Checked = obj.IsActive;
+                cboSendAsEmail.Checked = obj.SendAsEmail;
+                txtServer.Text = obj.ServerURL;
+                chkHTTPS.Checked = obj.IsHttps;
+
+                // Fax-server fields are shown only when the case is not sent as email; this
+                // mirrors cboSendAsEmail_ToggleStateChanged, which handles later toggles.
+                if (obj.SendAsEmail)
+                {
+                    lblPass.Visible = false;
+                    lblUn.Visible = false;
+                    lblUrl.Visible = false;
+                    txtFxPass.Visible = false;
+                    txtFXUser.Visible = false;
+                    txtServer.Visible = false;
+                    chkHTTPS.Visible = false;
+                }
+                else
+                {
+                    lblPass.Visible = true;
+                    lblUn.Visible = true;
+                    lblUrl.Visible = true;
+                    txtFxPass.Visible = true;
+                    txtFXUser.Visible = true;
+                    txtServer.Visible = true;
+                    chkHTTPS.Visible = true;
+                }
+            }
+            
+        }
+
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            // Validate runs the focused control's validation; the email check in
+            // txtAdminEmail_Leave only sets an error icon and does not block saving.
+            if (this.Validate())
+            {
+                // In edit mode the old instance is removed and a fresh one appended, so an edited
+                // case moves to the end of the list rather than keeping its position.
+                if (!newObj)
+                {
+                    testCases.Remove(currentObj);
+                }
+
+                // The local shadows the newObj field; from here down in this method newObj means
+                // the rebuilt case, not the new-or-edit flag.
+                CTestObj newObj = new CTestObj();
+                newObj.AdminEmail = txtAdminEmail.Text.Trim();
+                newObj.Attachment = txtAttachment.Text.Trim();
+                newObj.FaxNo = txtFax.Text.Trim();
+                newObj.IsActive = cboActivate.Checked;
+                newObj.NoticationDropFolder = txtFileDrop.Text.Trim();
+                newObj.SendAsEmail = cboSendAsEmail.Checked;
+                // Convert.ToInt32 throws FormatException on empty or non-numeric text and
+                // OverflowException past Int32 range; the numeric mask on the box is what keeps
+                // the text parseable.
+                newObj.Sleep = Convert.ToInt32(txtSleep.Text);
+                // Upper-casing matches the format of tags generated for new cases, so typed or
+                // loaded tags compare consistently.
+                newObj.Tag = txtTag.Text.Trim().ToUpper();
+                newObj.TestCaseName = txtName.Text.Trim();
+                newObj.WaitCycle = Convert.ToInt32(txtWait.Text);
+                newObj.CmdLine = txtCmd.Text.Trim();
+                newObj.FXPassword = txtFxPass.Text.Trim();
+                newObj.FXUserName = txtFXUser.Text.Trim();
+                newObj.Argument = txtArgument.Text.Trim();
+                newObj.ServerURL = txtServer.Text.Trim();
+                newObj.IsHttps = chkHTTPS.Checked;
+
+                testCases.Add(newObj);
+
+                this.Close();
+            }
+        }
+
+        private void txtAdminEmail_Leave(object sender, EventArgs e)
+        {
+            if (!RValidate.ValidateEmail(txtAdminEmail.Text.Trim()))
+            {
+                errorProvider1.SetError(txtAdminEmail, "Invalid email format");
+            }
+            else
+            {
+                errorProvider1.SetError(txtAdminEmail, string.Empty);
+            }
+        }
+
+        private void frmEdit_Load(object sender, EventArgs e)
+        {
+            // Focus starts on the name because the tag box is read-only.
+            this.ActiveControl = txtName;
+        }
+
+        private void cboSendAsEmail_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        {
+            if (args.ToggleState == ToggleState.Off)
+            {
+                lblPass.Visible = true;
+                lblUn.Visible = true;
+                lblUrl.Visible = true;
+                txtFxPass.Visible = true;
+                txtFXUser.Visible = true;
+                txtServer.Visible = true;
+                chkHTTPS.Visible = true;
+            }
+            else
+            {
+                lblPass.Visible = false;
+                lblUn.Visible = false;
+                lblUrl.Visible = false;
+                txtFxPass.Visible = false;
+                txtFXUser.Visible = false;
+                txtServer.Visible = false;
+                chkHTTPS.Visible = false;
+            }
+        }
+
+        /// <summary>
+        /// Rejects files ending in .exe, .zip or .rar, compared case-insensitively; the textbox is
+        /// left unchanged on rejection or cancel.
+        /// </summary>
+        private void radButton1_Click(object sender, EventArgs e)
+        {
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
+            {
+                if (openFileDialog1.FileName.ToLower().EndsWith(".exe") ||
+                    openFileDialog1.FileName.ToLower().EndsWith(".zip") ||
+                    openFileDialog1.FileName.ToLower().EndsWith(".rar"))
+                {
+                    MessageBox.Show("Selected file prohibited as attachment.");
+                    return;
+                }
+                txtAttachment.Text = openFileDialog1.FileName;
+            }
+        }
+
+        private void btnFileDrop_Click(object sender, EventArgs e)
+        {
+            if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+            {
+                txtFileDrop.Text = folderBrowserDialog1.SelectedPath;
+            }
+        }
+    }
+}
