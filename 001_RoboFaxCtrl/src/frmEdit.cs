@@ -86,7 +86,7 @@ namespace RoboFaxCtrl
             {
                 // In edit mode the old instance is removed and a fresh one appended, so an edited
                 // case moves to the end of the list rather than keeping its position.
-                if (!newObj)
+                if (!this.newObj)
                 {
                     testCases.Remove(currentObj);
                 }

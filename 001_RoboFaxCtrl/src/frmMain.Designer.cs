@@ -164,7 +164,7 @@ namespace RoboFaxCtrl
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.tsmClose = new System.Windows.Forms.ToolStripMenuItem();
             this.backgroundWorker1 = new System.ComponentModel.BackgroundWorker();
-            this.serviceController1 = new System.ServiceProcess.ServiceController();
+            this.serviceController1 = new System.ServiceProcess.ServiceController("RoboFax");
             ((System.ComponentModel.ISupportInitialize)(this.radStatusStrip1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radPageView1)).BeginInit();
             this.radPageView1.SuspendLayout();
@@ -925,7 +925,7 @@ namespace RoboFaxCtrl
             // 
             // serviceController1
             // 
-            this.serviceController1.ServiceName = "RoboFax";
+            // The name is given to the constructor, because on Mono the ServiceName setter throws.
             // 
             // frmMain
             // 

@@ -1,0 +1,82 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace RoboFax.Tests
+{
+    /// <summary>Drives the console's forms: their private controls, and the modal dialogs and message
+    /// boxes they open, which are answered in turn from a timer that runs inside the modal loop.</summary>
+    static class Ui
+    {
+        public static T Get<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public static string File(string name)
+        {
+            return Path.Combine(Application.StartupPath, name);
+        }
+
+        /// <summary>Removes the settings files beside the exe and shows a new main window.</summary>
+        public static RoboFaxCtrl.frmMain Start(params string[] keepFiles)
+        {
+            foreach (string name in new[] { "TestCases.config", "Configuration.config", "RoboFaxSvc.exe.config", "SQLConfiguration.config" }.Except(keepFiles))
+            {
+                System.IO.File.Delete(File(name));
+            }
+            RoboFaxCtrl.frmMain main = new RoboFaxCtrl.frmMain();
+            main.Show();
+            Application.DoEvents();
+            return main;
+        }
+
+        /// <summary>The text of a message box, or null for any other form.</summary>
+        public static string MessageText(Form form)
+        {
+            FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return text == null ? null : (string)text.GetValue(form);
+        }
+
+        /// <summary>Runs the action while each form it opens modally is handed, in order, to the next
+        /// answer; returns the forms' texts (a message box's message, else the caption).</summary>
+        public static List<string> Answer(Action action, params Action<Form>[] answers)
+        {
+            List<string> seen = new List<string>();
+            Queue<Action<Form>> queue = new Queue<Action<Form>>(answers);
+            HashSet<Form> before = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Timer timer = new Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().ToList()
+                    .FirstOrDefault(f => f.Visible && f.Modal && !before.Contains(f));
+                if (dialog == null || queue.Count == 0)
+                {
+                    return;
+                }
+                before.Add(dialog);
+                seen.Add(MessageText(dialog) ?? dialog.Text);
+                queue.Dequeue()(dialog);
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            return seen;
+        }
+
+        /// <summary>Closes a dialog with the given result.</summary>
+        public static Action<Form> Close(DialogResult result = DialogResult.OK)
+        {
+            return form => form.DialogResult = result;
+        }
+    }
+}
