@@ -1,8 +1,10 @@
 #!/usr/bin/env bash
-# Builds the solution, then runs the tests under Mono with an X display from Xvfb.
+# Builds the solution, then runs the tests under Mono with an X display from Xvfb. The runner is
+# copied beside the tests, so the console's settings files are written there.
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build RoboFax.sln
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
-MONO_IOMAP=all xvfb-run -a mono "$packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
-    tests/RoboFax.Tests/bin/Debug/net48/RoboFax.Tests.dll
+out=tests/RoboFax.Tests/bin/Debug/net48
+cp "$packages/xunit.runner.console/2.9.3/tools/net472/"* "$out/"
+MONO_IOMAP=all xvfb-run -a mono "$out/xunit.console.exe" "$out/RoboFax.Tests.dll"

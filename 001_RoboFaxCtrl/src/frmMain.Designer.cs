@@ -274,7 +274,7 @@ namespace RoboFaxCtrl
             gridViewTextBoxColumn6.HeaderText = "Wait(min)";
             gridViewTextBoxColumn6.Name = "WaitCycle";
             gridViewTextBoxColumn6.Width = 31;
-            gridViewTextBoxColumn7.FieldName = "NotificationDropFolder";
+            gridViewTextBoxColumn7.FieldName = "NoticationDropFolder";
             gridViewTextBoxColumn7.HeaderText = "File Drop Location";
             gridViewTextBoxColumn7.Name = "NotificationDropFolder";
             gridViewTextBoxColumn7.Width = 99;

@@ -59,7 +59,7 @@ namespace RoboFaxCtrl
                 string testName = grdTest.CurrentRow.Cells["TestCaseName"].Value.ToString();
                 if (MessageBox.Show("Confirm remove selected test case: " + testName, "Delete Test Case", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
-                    testCases.ForEach(RemoveCase);
+                    new List<CTestObj>(testCases).ForEach(RemoveCase);
                     MessageBox.Show(string.Format("Test case '{0}' removed.", testName));
                 }
                 // The file is written and reloaded even when the user answers No.
@@ -162,7 +162,7 @@ namespace RoboFaxCtrl
             LoadTestCase();
             LoadConfiguration();
             LoadSqlConfiguration();
-
+            backgroundWorker1.RunWorkerAsync(1000);
         }
 
         private void grdTest_DoubleClick(object sender, EventArgs e)
@@ -488,10 +488,12 @@ namespace RoboFaxCtrl
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
             object sleepPeriod = e.Argument;
+            e.Result = CheckService(backgroundWorker1, (int)sleepPeriod);
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            radStatusStrip1.Text = (string)e.Result;
         }
 
         /// <summary>

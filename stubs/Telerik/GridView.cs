@@ -1,6 +1,7 @@
 // Stand-in for Telerik UI for WinForms (Telerik.WinControls), which no registry here serves.
 // The grid hosts a Windows Forms DataGridView whose columns come only from MasterTemplate.Columns.
 using System;
+using System.Collections;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -28,10 +29,18 @@ namespace Telerik.WinControls.UI
 
         public GridViewRowCollection Rows { get; }
 
+        /// <summary>Rows are made from the list's items when it is bound. A plain list tells the grid
+        /// of no later change, so each row keeps the item it was made from.</summary>
         public object DataSource
         {
             get { return grid.DataSource; }
-            set { grid.DataSource = value; }
+            set
+            {
+                IList list = (IList)value;
+                Array rows = Array.CreateInstance(ListBindingHelper.GetListItemType(list), list.Count);
+                list.CopyTo(rows, 0);
+                grid.DataSource = rows;
+            }
         }
 
         public bool ReadOnly

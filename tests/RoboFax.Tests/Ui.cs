@@ -3,7 +3,15 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
+using System.Xml.Serialization;
+using RoboObj;
+using Telerik.WinControls.UI;
+using Timer = System.Windows.Forms.Timer;
+
+// The forms share one X display and the files beside the exe, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
 
 namespace RoboFax.Tests
 {
@@ -11,9 +19,20 @@ namespace RoboFax.Tests
     /// boxes they open, which are answered in turn from a timer that runs inside the modal loop.</summary>
     static class Ui
     {
+        /// <summary>A private field of the owner or of a class it derives from.</summary>
         public static T Get<T>(object owner, string name)
         {
-            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+            Type type = owner.GetType();
+            while (type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic) == null)
+            {
+                type = type.BaseType;
+            }
+            return (T)type.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        public static DataGridView Grid(RoboFaxCtrl.frmMain main)
+        {
+            return Get<RadGridView>(main, "grdTest").Controls.OfType<DataGridView>().Single();
         }
 
         public static string File(string name)
@@ -21,9 +40,35 @@ namespace RoboFax.Tests
             return Path.Combine(Application.StartupPath, name);
         }
 
-        /// <summary>Removes the settings files beside the exe and shows a new main window.</summary>
+        /// <summary>Calls a control's protected On... method, as a user's action would.</summary>
+        public static void Raise(Control control, string method)
+        {
+            typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { typeof(EventArgs) }, null)
+                .Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Writes TestCases.config beside the exe as the console saves it.</summary>
+        public static void WriteCases(params CTestObj[] cases)
+        {
+            using (StreamWriter writer = new StreamWriter(File("TestCases.config")))
+            {
+                new XmlSerializer(typeof(List<CTestObj>)).Serialize(writer, cases.ToList());
+            }
+        }
+
+        public static List<CTestObj> ReadCases()
+        {
+            using (StreamReader reader = new StreamReader(File("TestCases.config")))
+            {
+                return (List<CTestObj>)new XmlSerializer(typeof(List<CTestObj>)).Deserialize(reader);
+            }
+        }
+
+        /// <summary>Removes the settings files beside the exe but those named, and shows a new main
+        /// window, with the synchronization context its background worker reports through.</summary>
         public static RoboFaxCtrl.frmMain Start(params string[] keepFiles)
         {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             foreach (string name in new[] { "TestCases.config", "Configuration.config", "RoboFaxSvc.exe.config", "SQLConfiguration.config" }.Except(keepFiles))
             {
                 System.IO.File.Delete(File(name));
@@ -53,13 +98,22 @@ namespace RoboFax.Tests
             {
                 Form dialog = Application.OpenForms.Cast<Form>().ToList()
                     .FirstOrDefault(f => f.Visible && f.Modal && !before.Contains(f));
-                if (dialog == null || queue.Count == 0)
+                if (dialog == null)
                 {
                     return;
                 }
                 before.Add(dialog);
                 seen.Add(MessageText(dialog) ?? dialog.Text);
-                queue.Dequeue()(dialog);
+                try
+                {
+                    queue.Dequeue()(dialog);
+                }
+                catch (Exception ex)
+                {
+                    // An unexpected dialog or a failed answer is recorded and closed, never left open.
+                    seen.Add(ex.Message);
+                    dialog.DialogResult = DialogResult.Cancel;
+                }
             };
             timer.Start();
             try
