@@ -92,10 +92,11 @@ namespace RoboFaxCtrl
                     // message.
                     client.Port = Convert.ToInt32(txtPort.Text.Trim());
                     // With both user name and password blank, the process's own Windows
-                    // credentials are sent instead of a NetworkCredential.
+                    // credentials are sent instead of a NetworkCredential. They are set directly, because
+                    // on Mono the UseDefaultCredentials setter throws.
                     if (txtUN.Text.Trim() == string.Empty && txtPwd.Text.Trim() == string.Empty)
                     {
-                        client.UseDefaultCredentials = true;
+                        client.Credentials = CredentialCache.DefaultNetworkCredentials;
                     }
                     else
                     {
