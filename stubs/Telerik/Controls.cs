@@ -166,10 +166,10 @@ namespace Telerik.WinControls.UI
             Items.Add(label);
         }
 
-        protected override void OnTextChanged(EventArgs e)
+        public override string Text
         {
-            label.Text = Text;
-            base.OnTextChanged(e);
+            get { return label.Text; }
+            set { label.Text = value; }
         }
 
         public void BeginInit() { }

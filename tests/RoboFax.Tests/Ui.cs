@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using RoboObj;
@@ -65,10 +64,9 @@ namespace RoboFax.Tests
         }
 
         /// <summary>Removes the settings files beside the exe but those named, and shows a new main
-        /// window, with the synchronization context its background worker reports through.</summary>
+        /// window.</summary>
         public static RoboFaxCtrl.frmMain Start(params string[] keepFiles)
         {
-            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             foreach (string name in new[] { "TestCases.config", "Configuration.config", "RoboFaxSvc.exe.config", "SQLConfiguration.config" }.Except(keepFiles))
             {
                 System.IO.File.Delete(File(name));
