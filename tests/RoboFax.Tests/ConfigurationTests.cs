@@ -1,5 +1,3 @@
-using System.Net;
-using System.Net.Sockets;
 using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -9,14 +7,6 @@ namespace RoboFax.Tests
     /// <summary>The "Configuration" page: SMTP settings and the test email.</summary>
     public class ConfigurationTests
     {
-        /// <summary>Starts the console on its "Configuration" page, whose buttons click only when shown.</summary>
-        private static RoboFaxCtrl.frmMain Start(params string[] keepFiles)
-        {
-            RoboFaxCtrl.frmMain main = Ui.Start(keepFiles);
-            Ui.Get<RadPageView>(main, "radPageView1").SelectedPage = Ui.Get<RadPageViewPage>(main, "radPageViewPage2");
-            return main;
-        }
-
         private static void Fill(RoboFaxCtrl.frmMain main, string server, string port, string user, string password)
         {
             Ui.Get<RadTextBox>(main, "txtOutSMTP").Text = server;
@@ -40,7 +30,7 @@ namespace RoboFax.Tests
         [Fact]
         public void SavedSettingsAreShownAtTheNextStart()
         {
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2"))
             {
                 Fill(main, "smtp.example.org", "587", "mailer", "secret");
                 Ui.Get<RadTextBox>(main, "txtInSMTP").Text = "pop.example.org";
@@ -48,7 +38,7 @@ namespace RoboFax.Tests
                 var seen = Ui.Answer(() => Ui.Get<RadButton>(main, "btnSave").PerformClick(), Ui.Close());
                 Assert.Equal(new[] { "Configuration saved." }, seen);
             }
-            using (RoboFaxCtrl.frmMain main = Start("Configuration.config"))
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2", "Configuration.config"))
             {
                 Assert.Equal(new object[] { "pop.example.org", "smtp.example.org", "587", "mailer", "secret", "robofax@example.org", true },
                     new object[] { Ui.Get<RadTextBox>(main, "txtInSMTP").Text, Ui.Get<RadTextBox>(main, "txtOutSMTP").Text,
@@ -60,7 +50,7 @@ namespace RoboFax.Tests
         [Fact]
         public void NonNumericPortAndMalformedSenderAreMarked()
         {
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2"))
             {
                 ErrorProvider errors = Ui.Get<ErrorProvider>(main, "errorProvider1");
                 Ui.Get<RadTextBox>(main, "txtPort").Text = "25a";
@@ -76,7 +66,7 @@ namespace RoboFax.Tests
         public void TestEmailGoesThroughTheServerToTheTypedRecipient()
         {
             SmtpListener server = new SmtpListener();
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2"))
             {
                 Fill(main, "127.0.0.1", server.Port.ToString(), @"CORP\mailer", "secret");
                 var seen = SendTest(main, Recipient, Ui.Close());
@@ -92,13 +82,9 @@ namespace RoboFax.Tests
         [Fact]
         public void TestEmailThatTheServerDoesNotTakeReportsTheFailure()
         {
-            TcpListener closed = new TcpListener(IPAddress.Loopback, 0);
-            closed.Start();
-            int port = ((IPEndPoint)closed.LocalEndpoint).Port;
-            closed.Stop();
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2"))
             {
-                Fill(main, "127.0.0.1", port.ToString(), "", "");
+                Fill(main, "127.0.0.1", Ui.FreePort().ToString(), "", "");
                 var seen = SendTest(main, Recipient, Ui.Close());
 
                 Assert.Equal(2, seen.Count);
@@ -109,7 +95,7 @@ namespace RoboFax.Tests
         [Fact]
         public void TestEmailWithoutAnOutgoingServerSaysSoAndAsksNothing()
         {
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2"))
             {
                 Assert.Equal(new[] { "Outgoing mail server is missing." }, SendTest(main, Ui.Close()));
             }

@@ -9,15 +9,6 @@ namespace RoboFax.Tests
     /// <summary>The database page, which the console leaves disabled; the tests enable it to click.</summary>
     public class DatabasePageTests
     {
-        private static RoboFaxCtrl.frmMain Start(params string[] keepFiles)
-        {
-            RoboFaxCtrl.frmMain main = Ui.Start(keepFiles);
-            Telerik.WinControls.UI.RadPageViewPage page = Ui.Get<Telerik.WinControls.UI.RadPageViewPage>(main, "radPageViewPage3");
-            page.Enabled = true;
-            Ui.Get<Telerik.WinControls.UI.RadPageView>(main, "radPageView1").SelectedPage = page;
-            return main;
-        }
-
         private static string[] Connection(RoboFaxCtrl.frmMain main)
         {
             return new[] { "txtDBSource", "txtDBCatalog", "txtDBUID", "txtDBPwd", "txtDBPSI" }
@@ -38,11 +29,11 @@ namespace RoboFax.Tests
         [Fact]
         public void SavedConnectionStringFillsThePageAtTheNextStart()
         {
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3"))
             {
                 SaveConnection(main, "db1", true);
             }
-            using (RoboFaxCtrl.frmMain main = Start("RoboFaxSvc.exe.config"))
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3", "RoboFaxSvc.exe.config"))
             {
                 Assert.Equal(new[] { "db1", "fxc", "robo", "secret", "True" }, Connection(main));
                 Assert.True(Ui.Get<CheckBox>(main, "cboDBPSI").Checked);
@@ -52,7 +43,7 @@ namespace RoboFax.Tests
         [Fact]
         public void SecondSaveReplacesTheConnectionString()
         {
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3"))
             {
                 SaveConnection(main, "db1", true);
                 SaveConnection(main, "db2", false);
@@ -69,7 +60,7 @@ namespace RoboFax.Tests
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><connectionStrings>" +
                 "<add name=\"RBConnect\" connectionString=\"DATA SOURCE=db3;Connect Timeout=30;initial catalog=fx;USER ID=sa;password=pw;Persist Security Info=no\" />" +
                 "</connectionStrings></configuration>");
-            using (RoboFaxCtrl.frmMain main = Start("RoboFaxSvc.exe.config"))
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3", "RoboFaxSvc.exe.config"))
             {
                 Assert.Equal(new[] { "db3", "fx", "sa", "pw", "no" }, Connection(main));
                 Assert.False(Ui.Get<CheckBox>(main, "cboDBPSI").Checked);
@@ -80,7 +71,7 @@ namespace RoboFax.Tests
         public void SavedMonitorSettingsAreLoadedAtTheNextStart()
         {
             string[] fields = { "txtSqlErrMsg", "txtSqlErrDetail", "txtSqlErrGrp", "txtSqlErrLvl", "txtSqlErrSrc" };
-            using (RoboFaxCtrl.frmMain main = Start())
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3"))
             {
                 foreach (string name in fields)
                 {
@@ -90,7 +81,7 @@ namespace RoboFax.Tests
                 var seen = Ui.Answer(() => Ui.Get<Button>(main, "btnSaveDBMonitor").PerformClick(), Ui.Close());
                 Assert.Equal(new[] { "SQL Test Configuration saved." }, seen);
             }
-            using (RoboFaxCtrl.frmMain main = Start("SQLConfiguration.config"))
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3", "SQLConfiguration.config"))
             {
                 Assert.Equal(fields.Select(name => name + " value"), fields.Select(name => Ui.Get<TextBox>(main, name).Text));
                 Assert.True(Ui.Get<CheckBox>(main, "chkSqlEnable").Checked);

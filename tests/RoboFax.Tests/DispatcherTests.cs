@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using RoboFaxSvcEv5.FXDIS;
 using WelsaRixServer;
@@ -14,10 +12,7 @@ namespace RoboFax.Tests
         [Fact]
         public void ChannelFactoryCallsReachTheServerAndTheDocumentArrivesWhole()
         {
-            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            string address = "http://127.0.0.1:" + ((IPEndPoint)free.LocalEndpoint).Port + "/wfDispatcher";
-            free.Stop();
+            string address = "http://127.0.0.1:" + Ui.FreePort() + "/wfDispatcher";
             WelsaRixDispatcher server = new WelsaRixDispatcher();
             using (ServiceHost host = new ServiceHost(server, new Uri(address)))
             {

@@ -77,6 +77,26 @@ namespace RoboFax.Tests
             return main;
         }
 
+        /// <summary>A port on 127.0.0.1 that nothing listens on.</summary>
+        public static int FreePort()
+        {
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((System.Net.IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            return port;
+        }
+
+        /// <summary>Starts the console on the named page, enabled, as its buttons click only when shown.</summary>
+        public static RoboFaxCtrl.frmMain StartOn(string page, params string[] keepFiles)
+        {
+            RoboFaxCtrl.frmMain main = Start(keepFiles);
+            RadPageViewPage shown = Get<RadPageViewPage>(main, page);
+            shown.Enabled = true;
+            Get<RadPageView>(main, "radPageView1").SelectedPage = shown;
+            return main;
+        }
+
         /// <summary>The text of a message box, or null for any other form.</summary>
         public static string MessageText(Form form)
         {
