@@ -84,6 +84,16 @@ namespace RoboFaxCtrl
             // txtAdminEmail_Leave only sets an error icon and does not block saving.
             if (this.Validate())
             {
+                // Sleep and Wait Cycle are read before anything changes, so a box that holds no
+                // whole number keeps the dialog open and the list as it was.
+                int sleep, waitCycle;
+                if (!int.TryParse(txtSleep.Text, out sleep) || !int.TryParse(txtWait.Text, out waitCycle))
+                {
+                    MessageBox.Show("Sleep and Wait Cycle must be whole numbers.");
+                    this.DialogResult = DialogResult.None;
+                    return;
+                }
+
                 // In edit mode the old instance is removed and a fresh one appended, so an edited
                 // case moves to the end of the list rather than keeping its position.
                 if (!this.newObj)
@@ -100,15 +110,12 @@ namespace RoboFaxCtrl
                 newObj.IsActive = cboActivate.Checked;
                 newObj.NoticationDropFolder = txtFileDrop.Text.Trim();
                 newObj.SendAsEmail = cboSendAsEmail.Checked;
-                // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-                // OverflowException past Int32 range; the numeric mask on the box is what keeps
-                // the text parseable.
-                newObj.Sleep = Convert.ToInt32(txtSleep.Text);
+                newObj.Sleep = sleep;
                 // Upper-casing matches the format of tags generated for new cases, so typed or
                 // loaded tags compare consistently.
                 newObj.Tag = txtTag.Text.Trim().ToUpper();
                 newObj.TestCaseName = txtName.Text.Trim();
-                newObj.WaitCycle = Convert.ToInt32(txtWait.Text);
+                newObj.WaitCycle = waitCycle;
                 newObj.CmdLine = txtCmd.Text.Trim();
                 newObj.FXPassword = txtFxPass.Text.Trim();
                 newObj.FXUserName = txtFXUser.Text.Trim();

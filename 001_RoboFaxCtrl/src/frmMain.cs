@@ -87,10 +87,7 @@ namespace RoboFaxCtrl
                     //start sending email
                     SmtpClient client = new SmtpClient();
                     client.Host = txtOutSMTP.Text.Trim();
-                    // Convert.ToInt32 throws on a non-numeric port; this runs before the try
-                    // block, so that exception is not shown through the "Test email failed"
-                    // message.
-                    client.Port = Convert.ToInt32(txtPort.Text.Trim());
+                    client.EnableSsl = chkSSL.Checked;
                     // With both user name and password blank, the process's own Windows
                     // credentials are sent instead of a NetworkCredential. They are set directly, because
                     // on Mono the UseDefaultCredentials setter throws.
@@ -121,15 +118,25 @@ namespace RoboFaxCtrl
                         }
                     }
 
-                    MailMessage msg = new MailMessage(txtSenderEmail.Text, testEmail, "Test email from RoboFax", "Test email. Please ignore. Thanks.");
                     try
                     {
-                        client.Send(msg);
+                        // The port and the addresses are read inside the try, so a non-numeric
+                        // port or a malformed address is shown through the "Test email failed"
+                        // message.
+                        client.Port = Convert.ToInt32(txtPort.Text.Trim());
+                        using (MailMessage msg = new MailMessage(txtSenderEmail.Text, testEmail, "Test email from RoboFax", "Test email. Please ignore. Thanks."))
+                        {
+                            client.Send(msg);
+                        }
                         MessageBox.Show("Test email sent. Please check recipient Inbox for confirmation");
                     }
                     catch (Exception ex)
                     {
                         MessageBox.Show("Test email failed: " + ex.Message);
+                    }
+                    finally
+                    {
+                        client.Dispose();
                     }
                 }
             }
@@ -149,11 +156,14 @@ namespace RoboFaxCtrl
         private void txtPort_TextChanged(object sender, EventArgs e)
         {
             int p = 1;
-            // An error mark is set when the port is not a number, but nothing here clears it once
-            // the text becomes valid again.
+            // An error mark is set when the port is not a number and cleared once it is one again.
             if (!int.TryParse(txtPort.Text, out p))
             {
                 errorProvider1.SetError(radLabel5, "Invalid entry");
+            }
+            else
+            {
+                errorProvider1.SetError(radLabel5, string.Empty);
             }
         }
 
@@ -169,7 +179,11 @@ namespace RoboFaxCtrl
         private void grdTest_DoubleClick(object sender, EventArgs e)
         {
             // Test cases are matched by their hidden Tag column, not by row position, so the
-            // lookup still works after the grid is sorted.
+            // lookup still works after the grid is sorted. With no row there is nothing to edit.
+            if (grdTest.CurrentRow == null)
+            {
+                return;
+            }
             string tag = grdTest.CurrentRow.Cells["TAG"].Value.ToString();
             CTestObj curCase = null;
             foreach (CTestObj testCase in testCases)
@@ -223,8 +237,14 @@ namespace RoboFaxCtrl
                 configuration.UseSSL = chkSSL.Checked;
                 configuration.SMTPUsername = txtUN.Text.Trim();
                 configuration.SMTPSenderEmail = txtSenderEmail.Text.Trim();
-                // Throws on a non-numeric port, and in that case nothing is written to the file.
-                configuration.SMTPPort = Convert.ToInt32(txtPort.Text.Trim());
+                // A non-numeric port is refused, and in that case nothing is written to the file.
+                int port;
+                if (!int.TryParse(txtPort.Text.Trim(), out port))
+                {
+                    MessageBox.Show("Invalid entry: the port must be a whole number.", "Save Configuration");
+                    return;
+                }
+                configuration.SMTPPort = port;
                 configuration.SMTPPassword = txtPwd.Text.Trim();
                 configuration.OutMailServer = txtOutSMTP.Text.Trim();
                 configuration.InMailServer = txtInSMTP.Text.Trim();
@@ -262,7 +282,7 @@ namespace RoboFaxCtrl
                 {
                     // If the file is missing, nothing happens and the list and grid keep their
                     // current contents.
-                    MessageBox.Show("Error Loading Cases", ex.ToString());
+                    MessageBox.Show(ex.ToString(), "Error Loading Cases");
                 }
                 finally
                 {
@@ -296,7 +316,7 @@ namespace RoboFaxCtrl
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Error Loading Configuration", ex.ToString());
+                    MessageBox.Show(ex.ToString(), "Error Loading Configuration");
                 }
                 finally
                 {
@@ -359,15 +379,15 @@ namespace RoboFaxCtrl
                     cfgMapFile.ExeConfigFilename = sqlConfigPath;
                     System.Configuration.Configuration confFile = ConfigurationManager.OpenMappedExeConfiguration(cfgMapFile, ConfigurationUserLevel.None);
 
-                    // The connection string is split on ';' and then each part on '=', so only the
-                    // first two pieces of each part are read; keys are matched case-insensitively
-                    // and any key not listed here is ignored.
+                    // The connection string is split on ';' and then each part at its first '=', so
+                    // a value may hold '='; keys are matched case-insensitively and any key not
+                    // listed here is ignored.
                     string cfgStr = confFile.ConnectionStrings.ConnectionStrings["RBConnect"].ToString();
 
                     string[] configs = cfgStr.Split(new char[] { ';' }); 
                     foreach(string i in configs)
                     {
-                        string[] ss = i.Split(new char[] { '=' });
+                        string[] ss = i.Split(new char[] { '=' }, 2);
                         switch (ss[0].ToLowerInvariant())
                         { 
                             case "data source":
@@ -392,8 +412,10 @@ namespace RoboFaxCtrl
                         }
                     }
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Error Loading DB Configuration");
+                }
 
                 txtDBCatalog.Text = initialCatalog;
                 txtDBPSI.Text = persistSecurityInfo;
@@ -432,7 +454,7 @@ namespace RoboFaxCtrl
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show("Error Loading SQL Test Configuration", ex.ToString());
+                    MessageBox.Show(ex.ToString(), "Error Loading SQL Test Configuration");
                 }
                 finally
                 {
@@ -453,6 +475,10 @@ namespace RoboFaxCtrl
             if (!RValidate.ValidateEmail(txtSenderEmail.Text.Trim()))
             {
                 errorProvider1.SetError(radLabel2, "Invalid email format");
+            }
+            else
+            {
+                errorProvider1.SetError(radLabel2, string.Empty);
             }
         }
 

@@ -59,6 +59,11 @@ namespace RoboFax.Tests
                 sender.Text = "robofax.example.org";
                 Ui.Raise(sender, "OnLeave");
                 Assert.Equal("Invalid email format", errors.GetError(Ui.Get<RadLabel>(main, "radLabel2")));
+
+                // Save refuses the port, where it used to stop the console, and writes nothing.
+                var seen = Ui.Answer(() => Ui.Get<RadButton>(main, "btnSave").PerformClick(), Ui.Close());
+                Assert.Equal(new[] { "Invalid entry: the port must be a whole number." }, seen);
+                Assert.False(System.IO.File.Exists(Ui.File("Configuration.config")));
             }
         }
 
@@ -89,6 +94,28 @@ namespace RoboFax.Tests
 
                 Assert.Equal(2, seen.Count);
                 Assert.StartsWith("Test email failed: ", seen[1]);
+
+                // A port that is no number fails the same way, and the wait cursor goes.
+                Ui.Get<RadTextBox>(main, "txtPort").Text = "25a";
+                seen = SendTest(main, Recipient, Ui.Close());
+                Assert.StartsWith("Test email failed: ", seen[1]);
+                Assert.Equal(Cursors.Default, main.Cursor);
+            }
+        }
+
+        [Fact]
+        public void TestEmailWithSslTickedIsNotSentInTheClear()
+        {
+            SmtpListener server = new SmtpListener();
+            using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage2"))
+            {
+                Fill(main, "127.0.0.1", server.Port.ToString(), "", "");
+                Ui.Get<RadCheckBox>(main, "chkSSL").Checked = true;
+                var seen = SendTest(main, Recipient, Ui.Close());
+                server.Wait();
+
+                Assert.StartsWith("Test email failed: ", seen[1]);
+                Assert.Null(server.Message);
             }
         }
 

@@ -54,15 +54,15 @@ namespace RoboFax.Tests
         }
 
         [Fact]
-        public void KeysAreReadWithoutRegardToCaseAndUnknownKeysAreSkipped()
+        public void KeysAreReadWithoutRegardToCaseUnknownKeysAreSkippedAndValuesMayHoldEquals()
         {
             File.WriteAllText(Ui.File("RoboFaxSvc.exe.config"),
                 "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><connectionStrings>" +
-                "<add name=\"RBConnect\" connectionString=\"DATA SOURCE=db3;Connect Timeout=30;initial catalog=fx;USER ID=sa;password=pw;Persist Security Info=no\" />" +
+                "<add name=\"RBConnect\" connectionString=\"DATA SOURCE=db3;Connect Timeout=30;initial catalog=fx;USER ID=sa;password=p=w;Persist Security Info=no\" />" +
                 "</connectionStrings></configuration>");
             using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3", "RoboFaxSvc.exe.config"))
             {
-                Assert.Equal(new[] { "db3", "fx", "sa", "pw", "no" }, Connection(main));
+                Assert.Equal(new[] { "db3", "fx", "sa", "p=w", "no" }, Connection(main));
                 Assert.False(Ui.Get<CheckBox>(main, "cboDBPSI").Checked);
             }
         }

@@ -110,6 +110,15 @@ namespace RoboFax.Tests
         }
 
         [Fact]
+        public void DoubleClickOnAnEmptyGridOpensNothing()
+        {
+            using (RoboFaxCtrl.frmMain main = Ui.Start())
+            {
+                Assert.Empty(Ui.Answer(() => Ui.Raise(Ui.Get<RadGridView>(main, "grdTest"), "OnDoubleClick")));
+            }
+        }
+
+        [Fact]
         public void DeleteAnsweredYesRemovesOnlyTheSelectedCase()
         {
             Ui.WriteCases(Case("First", "A1"), Case("Second", "B2"), Case("Third", "C3"));
