@@ -36,7 +36,19 @@ namespace RoboFax.Tests
             listener.Stop();
         }
 
+        /// <summary>Takes one session; a client that hangs up while it is answered ends it.</summary>
         private void Serve()
+        {
+            try
+            {
+                Converse();
+            }
+            catch (IOException)
+            {
+            }
+        }
+
+        private void Converse()
         {
             using (TcpClient client = listener.AcceptTcpClient())
             using (StreamReader reader = new StreamReader(client.GetStream()))
