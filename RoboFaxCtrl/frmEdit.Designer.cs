@@ -44,8 +44,8 @@ namespace RoboFaxCtrl
             this.txtFileDrop = new Telerik.WinControls.UI.RadTextBox();
             this.txtSleep = new Telerik.WinControls.UI.RadMaskedEditBox();
             this.txtWait = new Telerik.WinControls.UI.RadMaskedEditBox();
-            this.cboSendAsEmail = new Telerik.WinControls.UI.RadCheckBox();
-            this.cboActivate = new Telerik.WinControls.UI.RadCheckBox();
+            this.chkSendAsEmail = new Telerik.WinControls.UI.RadCheckBox();
+            this.chkActivate = new Telerik.WinControls.UI.RadCheckBox();
             this.radLabel7 = new Telerik.WinControls.UI.RadLabel();
             this.radLabel8 = new Telerik.WinControls.UI.RadLabel();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
@@ -81,8 +81,8 @@ namespace RoboFaxCtrl
             ((System.ComponentModel.ISupportInitialize)(this.txtFileDrop)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSleep)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWait)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cboSendAsEmail)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cboActivate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkSendAsEmail)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkActivate)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel7)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel8)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
@@ -235,23 +235,23 @@ namespace RoboFaxCtrl
             this.txtWait.TabStop = false;
             this.txtWait.Text = "0";
             // 
-            // cboSendAsEmail
+            // chkSendAsEmail
             // 
-            this.cboSendAsEmail.Location = new System.Drawing.Point(485, 64);
-            this.cboSendAsEmail.Name = "cboSendAsEmail";
-            this.cboSendAsEmail.Size = new System.Drawing.Size(90, 18);
-            this.cboSendAsEmail.TabIndex = 15;
-            this.cboSendAsEmail.Text = "Send As Email";
-            this.cboSendAsEmail.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
-            this.cboSendAsEmail.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.cboSendAsEmail_ToggleStateChanged);
+            this.chkSendAsEmail.Location = new System.Drawing.Point(485, 64);
+            this.chkSendAsEmail.Name = "chkSendAsEmail";
+            this.chkSendAsEmail.Size = new System.Drawing.Size(90, 18);
+            this.chkSendAsEmail.TabIndex = 15;
+            this.chkSendAsEmail.Text = "Send As Email";
+            this.chkSendAsEmail.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
+            this.chkSendAsEmail.ToggleStateChanged += new Telerik.WinControls.UI.StateChangedEventHandler(this.chkSendAsEmail_ToggleStateChanged);
             // 
-            // cboActivate
+            // chkActivate
             // 
-            this.cboActivate.Location = new System.Drawing.Point(292, 151);
-            this.cboActivate.Name = "cboActivate";
-            this.cboActivate.Size = new System.Drawing.Size(60, 18);
-            this.cboActivate.TabIndex = 16;
-            this.cboActivate.Text = "Activate";
+            this.chkActivate.Location = new System.Drawing.Point(292, 151);
+            this.chkActivate.Name = "chkActivate";
+            this.chkActivate.Size = new System.Drawing.Size(60, 18);
+            this.chkActivate.TabIndex = 16;
+            this.chkActivate.Text = "Activate";
             // 
             // radLabel7
             // 
@@ -345,7 +345,7 @@ namespace RoboFaxCtrl
             this.btnAtt.Size = new System.Drawing.Size(24, 24);
             this.btnAtt.TabIndex = 30;
             this.btnAtt.Text = "radButton1";
-            this.btnAtt.Click += new System.EventHandler(this.radButton1_Click);
+            this.btnAtt.Click += new System.EventHandler(this.btnAtt_Click);
             // 
             // openFileDialog1
             // 
@@ -439,8 +439,8 @@ namespace RoboFaxCtrl
             this.Controls.Add(this.txtCmd);
             this.Controls.Add(this.radLabel8);
             this.Controls.Add(this.radLabel7);
-            this.Controls.Add(this.cboActivate);
-            this.Controls.Add(this.cboSendAsEmail);
+            this.Controls.Add(this.chkActivate);
+            this.Controls.Add(this.chkSendAsEmail);
             this.Controls.Add(this.txtWait);
             this.Controls.Add(this.txtSleep);
             this.Controls.Add(this.radLabel6);
@@ -479,8 +479,8 @@ namespace RoboFaxCtrl
             ((System.ComponentModel.ISupportInitialize)(this.txtFileDrop)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtSleep)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtWait)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cboSendAsEmail)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.cboActivate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkSendAsEmail)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkActivate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel7)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel8)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
@@ -520,8 +520,8 @@ namespace RoboFaxCtrl
         private Telerik.WinControls.UI.RadTextBox txtFileDrop;
         private Telerik.WinControls.UI.RadMaskedEditBox txtSleep;
         private Telerik.WinControls.UI.RadMaskedEditBox txtWait;
-        private Telerik.WinControls.UI.RadCheckBox cboSendAsEmail;
-        private Telerik.WinControls.UI.RadCheckBox cboActivate;
+        private Telerik.WinControls.UI.RadCheckBox chkSendAsEmail;
+        private Telerik.WinControls.UI.RadCheckBox chkActivate;
         private Telerik.WinControls.UI.RadLabel radLabel7;
         private Telerik.WinControls.UI.RadLabel radLabel8;
         private System.Windows.Forms.ErrorProvider errorProvider1;

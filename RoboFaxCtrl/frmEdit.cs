@@ -11,26 +11,26 @@ namespace RoboFaxCtrl
 {
     public partial class frmEdit : Telerik.WinControls.UI.RadForm
     {
-        bool newObj;
+        bool isNew;
         List<CTestObj> testCases;
         CTestObj currentObj;
 
         public frmEdit(bool isNew, CTestObj obj, ref List<CTestObj> objs)
         {
             InitializeComponent();
-            newObj = isNew;
+            this.isNew = isNew;
             // The list is held by reference, so Save changes the caller's collection directly;
             // nothing is copied back.
             testCases = objs;
             currentObj = obj;
 
-            if (newObj) // New test case
+            if (isNew) // New test case
             {
                 this.Text = "New Test Case";
                 // A new case gets a 32-character upper-case hex tag without dashes, for example
                 // "3F2504E04F8941D39A0C0305E82C3301".
                 txtTag.Text = Guid.NewGuid().ToString("N").ToUpper();
-                cboSendAsEmail.Checked = true;
+                chkSendAsEmail.Checked = true;
             }
             else //edit
             {
@@ -47,13 +47,13 @@ namespace RoboFaxCtrl
                 txtFXUser.Text = obj.FXUserName;
                 txtFxPass.Text = obj.FXPassword;
                 txtArgument.Text = obj.Argument;
-                cboActivate.Checked = obj.IsActive;
-                cboSendAsEmail.Checked = obj.SendAsEmail;
+                chkActivate.Checked = obj.IsActive;
+                chkSendAsEmail.Checked = obj.SendAsEmail;
                 txtServer.Text = obj.ServerURL;
                 chkHTTPS.Checked = obj.IsHttps;
 
                 // Fax-server fields are shown only when the case is not sent as email; this
-                // mirrors cboSendAsEmail_ToggleStateChanged, which handles later toggles.
+                // mirrors chkSendAsEmail_ToggleStateChanged, which handles later toggles.
                 if (obj.SendAsEmail)
                 {
                     lblPass.Visible = false;
@@ -96,34 +96,32 @@ namespace RoboFaxCtrl
 
                 // In edit mode the old instance is removed and a fresh one appended, so an edited
                 // case moves to the end of the list rather than keeping its position.
-                if (!this.newObj)
+                if (!isNew)
                 {
                     testCases.Remove(currentObj);
                 }
 
-                // The local shadows the newObj field; from here down in this method newObj means
-                // the rebuilt case, not the new-or-edit flag.
-                CTestObj newObj = new CTestObj();
-                newObj.AdminEmail = txtAdminEmail.Text.Trim();
-                newObj.Attachment = txtAttachment.Text.Trim();
-                newObj.FaxNo = txtFax.Text.Trim();
-                newObj.IsActive = cboActivate.Checked;
-                newObj.NoticationDropFolder = txtFileDrop.Text.Trim();
-                newObj.SendAsEmail = cboSendAsEmail.Checked;
-                newObj.Sleep = sleep;
+                CTestObj testCase = new CTestObj();
+                testCase.AdminEmail = txtAdminEmail.Text.Trim();
+                testCase.Attachment = txtAttachment.Text.Trim();
+                testCase.FaxNo = txtFax.Text.Trim();
+                testCase.IsActive = chkActivate.Checked;
+                testCase.NoticationDropFolder = txtFileDrop.Text.Trim();
+                testCase.SendAsEmail = chkSendAsEmail.Checked;
+                testCase.Sleep = sleep;
                 // Upper-casing matches the format of tags generated for new cases, so typed or
                 // loaded tags compare consistently.
-                newObj.Tag = txtTag.Text.Trim().ToUpper();
-                newObj.TestCaseName = txtName.Text.Trim();
-                newObj.WaitCycle = waitCycle;
-                newObj.CmdLine = txtCmd.Text.Trim();
-                newObj.FXPassword = txtFxPass.Text.Trim();
-                newObj.FXUserName = txtFXUser.Text.Trim();
-                newObj.Argument = txtArgument.Text.Trim();
-                newObj.ServerURL = txtServer.Text.Trim();
-                newObj.IsHttps = chkHTTPS.Checked;
+                testCase.Tag = txtTag.Text.Trim().ToUpper();
+                testCase.TestCaseName = txtName.Text.Trim();
+                testCase.WaitCycle = waitCycle;
+                testCase.CmdLine = txtCmd.Text.Trim();
+                testCase.FXPassword = txtFxPass.Text.Trim();
+                testCase.FXUserName = txtFXUser.Text.Trim();
+                testCase.Argument = txtArgument.Text.Trim();
+                testCase.ServerURL = txtServer.Text.Trim();
+                testCase.IsHttps = chkHTTPS.Checked;
 
-                testCases.Add(newObj);
+                testCases.Add(testCase);
 
                 this.Close();
             }
@@ -147,7 +145,7 @@ namespace RoboFaxCtrl
             this.ActiveControl = txtName;
         }
 
-        private void cboSendAsEmail_ToggleStateChanged(object sender, StateChangedEventArgs args)
+        private void chkSendAsEmail_ToggleStateChanged(object sender, StateChangedEventArgs args)
         {
             if (args.ToggleState == ToggleState.Off)
             {
@@ -175,7 +173,7 @@ namespace RoboFaxCtrl
         /// Rejects files ending in .exe, .zip or .rar, compared case-insensitively; the textbox is
         /// left unchanged on rejection or cancel.
         /// </summary>
-        private void radButton1_Click(object sender, EventArgs e)
+        private void btnAtt_Click(object sender, EventArgs e)
         {
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {

@@ -15,7 +15,7 @@ namespace RoboFaxCtrl
         private Telerik.WinControls.UI.RadButton btnDelete;
         private Telerik.WinControls.UI.RadPanel radPanel1;
         private Telerik.WinControls.UI.RadGroupBox gBoxConfig;
-        private Telerik.WinControls.UI.RadButton txtTest;
+        private Telerik.WinControls.UI.RadButton btnTest;
         private Telerik.WinControls.UI.RadCheckBox chkSSL;
         private Telerik.WinControls.UI.RadButton btnSave;
         private Telerik.WinControls.UI.RadLabel radLabel1;
@@ -42,7 +42,7 @@ namespace RoboFaxCtrl
         private System.ServiceProcess.ServiceController serviceController1;
         private Telerik.WinControls.UI.RadPageViewPage radPageViewPage3;
         private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.CheckBox cboDBPSI;
+        private System.Windows.Forms.CheckBox chkDBPSI;
         private System.Windows.Forms.Label label5;
         private System.Windows.Forms.TextBox txtDBPwd;
         private System.Windows.Forms.Label label4;
@@ -114,7 +114,7 @@ namespace RoboFaxCtrl
             this.radPanel1 = new Telerik.WinControls.UI.RadPanel();
             this.gBoxConfig = new Telerik.WinControls.UI.RadGroupBox();
             this.radLabel5 = new Telerik.WinControls.UI.RadLabel();
-            this.txtTest = new Telerik.WinControls.UI.RadButton();
+            this.btnTest = new Telerik.WinControls.UI.RadButton();
             this.chkSSL = new Telerik.WinControls.UI.RadCheckBox();
             this.btnSave = new Telerik.WinControls.UI.RadButton();
             this.radLabel1 = new Telerik.WinControls.UI.RadLabel();
@@ -144,7 +144,7 @@ namespace RoboFaxCtrl
             this.btnSaveDBMonitor = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.btnSaveDBCfg = new System.Windows.Forms.Button();
-            this.cboDBPSI = new System.Windows.Forms.CheckBox();
+            this.chkDBPSI = new System.Windows.Forms.CheckBox();
             this.label5 = new System.Windows.Forms.Label();
             this.txtDBPwd = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -179,7 +179,7 @@ namespace RoboFaxCtrl
             ((System.ComponentModel.ISupportInitialize)(this.gBoxConfig)).BeginInit();
             this.gBoxConfig.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel5)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTest)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnTest)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkSSL)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).BeginInit();
@@ -381,7 +381,7 @@ namespace RoboFaxCtrl
             // 
             this.gBoxConfig.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
             this.gBoxConfig.Controls.Add(this.radLabel5);
-            this.gBoxConfig.Controls.Add(this.txtTest);
+            this.gBoxConfig.Controls.Add(this.btnTest);
             this.gBoxConfig.Controls.Add(this.chkSSL);
             this.gBoxConfig.Controls.Add(this.btnSave);
             this.gBoxConfig.Controls.Add(this.radLabel1);
@@ -414,19 +414,19 @@ namespace RoboFaxCtrl
             this.radLabel5.Text = "Port";
             this.radLabel5.ThemeName = "Windows7";
             // 
-            // txtTest
+            // btnTest
             // 
-            this.txtTest.BackColor = System.Drawing.SystemColors.ControlLightLight;
-            this.txtTest.Location = new System.Drawing.Point(10, 227);
-            this.txtTest.Name = "txtTest";
+            this.btnTest.BackColor = System.Drawing.SystemColors.ControlLightLight;
+            this.btnTest.Location = new System.Drawing.Point(10, 227);
+            this.btnTest.Name = "btnTest";
             // 
             // 
             // 
-            this.txtTest.RootElement.ControlBounds = new System.Drawing.Rectangle(10, 227, 110, 24);
-            this.txtTest.Size = new System.Drawing.Size(112, 24);
-            this.txtTest.TabIndex = 23;
-            this.txtTest.Text = "Test";
-            this.txtTest.Click += new System.EventHandler(this.txtTest_Click);
+            this.btnTest.RootElement.ControlBounds = new System.Drawing.Rectangle(10, 227, 110, 24);
+            this.btnTest.Size = new System.Drawing.Size(112, 24);
+            this.btnTest.TabIndex = 23;
+            this.btnTest.Text = "Test";
+            this.btnTest.Click += new System.EventHandler(this.btnTest_Click);
             // 
             // chkSSL
             // 
@@ -737,7 +737,7 @@ namespace RoboFaxCtrl
             // groupBox1
             // 
             this.groupBox1.Controls.Add(this.btnSaveDBCfg);
-            this.groupBox1.Controls.Add(this.cboDBPSI);
+            this.groupBox1.Controls.Add(this.chkDBPSI);
             this.groupBox1.Controls.Add(this.label5);
             this.groupBox1.Controls.Add(this.txtDBPwd);
             this.groupBox1.Controls.Add(this.label4);
@@ -765,16 +765,16 @@ namespace RoboFaxCtrl
             this.btnSaveDBCfg.UseVisualStyleBackColor = true;
             this.btnSaveDBCfg.Click += new System.EventHandler(this.btnSaveDBCfg_Click);
             // 
-            // cboDBPSI
+            // chkDBPSI
             // 
-            this.cboDBPSI.AutoSize = true;
-            this.cboDBPSI.Location = new System.Drawing.Point(130, 79);
-            this.cboDBPSI.Name = "cboDBPSI";
-            this.cboDBPSI.Size = new System.Drawing.Size(15, 14);
-            this.cboDBPSI.TabIndex = 10;
-            this.cboDBPSI.Tag = "Persist Security Info";
-            this.cboDBPSI.UseVisualStyleBackColor = true;
-            this.cboDBPSI.CheckedChanged += new System.EventHandler(this.cboDBPSI_CheckedChanged);
+            this.chkDBPSI.AutoSize = true;
+            this.chkDBPSI.Location = new System.Drawing.Point(130, 79);
+            this.chkDBPSI.Name = "chkDBPSI";
+            this.chkDBPSI.Size = new System.Drawing.Size(15, 14);
+            this.chkDBPSI.TabIndex = 10;
+            this.chkDBPSI.Tag = "Persist Security Info";
+            this.chkDBPSI.UseVisualStyleBackColor = true;
+            this.chkDBPSI.CheckedChanged += new System.EventHandler(this.chkDBPSI_CheckedChanged);
             // 
             // label5
             // 
@@ -959,7 +959,7 @@ namespace RoboFaxCtrl
             this.gBoxConfig.ResumeLayout(false);
             this.gBoxConfig.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel5)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.txtTest)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btnTest)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.chkSSL)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.btnSave)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.radLabel1)).EndInit();

@@ -23,9 +23,9 @@ namespace RoboFaxCtrl
         private List<RoboObj.CTestObj> testCases = new List<CTestObj>();
         private CConfig configuration = new CConfig();
         private CErrorInfo sqlErrCfg = new CErrorInfo();
-        private string startupPath = Application.StartupPath + @"\TestCases.config";
+        private string testCasesPath = Application.StartupPath + @"\TestCases.config";
         private string configPath = Application.StartupPath + @"\Configuration.config";
-        private string sqlConfigPath = Application.StartupPath + @"\RoboFaxSvc.exe.config";
+        private string serviceConfigPath = Application.StartupPath + @"\RoboFaxSvc.exe.config";
         private string sqlErrConfigPath = Application.StartupPath + @"\SQLConfiguration.config";
 
         public frmMain()
@@ -69,7 +69,7 @@ namespace RoboFaxCtrl
             }
         }
 
-        private void txtTest_Click(object sender, EventArgs e)
+        private void btnTest_Click(object sender, EventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
 
@@ -99,22 +99,22 @@ namespace RoboFaxCtrl
                     {
                         if (txtUN.Text.Trim().Contains("\\"))
                         {
-                            string[] t = txtUN.Text.Trim().Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
-                            NetworkCredential c = new NetworkCredential();
-                            c.Domain = t[0];
+                            string[] domainAndUser = txtUN.Text.Trim().Split(new char[] { '\\' }, StringSplitOptions.RemoveEmptyEntries);
+                            NetworkCredential credential = new NetworkCredential();
+                            credential.Domain = domainAndUser[0];
                             // The password is taken untrimmed here, while SaveConfiguration trims
                             // it before storing.
-                            c.Password = txtPwd.Text;
-                            c.UserName = t[1];
-                            client.Credentials = c;
+                            credential.Password = txtPwd.Text;
+                            credential.UserName = domainAndUser[1];
+                            client.Credentials = credential;
                         }
                         else
                         {
-                            NetworkCredential c = new NetworkCredential();
-                            c.Domain = string.Empty;
-                            c.Password = txtPwd.Text;
-                            c.UserName = txtUN.Text;
-                            client.Credentials = c;
+                            NetworkCredential credential = new NetworkCredential();
+                            credential.Domain = string.Empty;
+                            credential.Password = txtPwd.Text;
+                            credential.UserName = txtUN.Text;
+                            client.Credentials = credential;
                         }
                     }
 
@@ -155,9 +155,9 @@ namespace RoboFaxCtrl
 
         private void txtPort_TextChanged(object sender, EventArgs e)
         {
-            int p = 1;
+            int port;
             // An error mark is set when the port is not a number and cleared once it is one again.
-            if (!int.TryParse(txtPort.Text, out p))
+            if (!int.TryParse(txtPort.Text, out port))
             {
                 errorProvider1.SetError(radLabel5, "Invalid entry");
             }
@@ -224,7 +224,7 @@ namespace RoboFaxCtrl
         private void SaveTestCase()
         {
             XmlSerializer xmlSe = new XmlSerializer(typeof(List<CTestObj>));
-            using (StreamWriter wr = new StreamWriter(startupPath))
+            using (StreamWriter wr = new StreamWriter(testCasesPath))
             {
                 xmlSe.Serialize(wr, testCases);                
             }
@@ -260,11 +260,11 @@ namespace RoboFaxCtrl
 
         private void LoadTestCase()
         {
-            if (File.Exists(startupPath))
+            if (File.Exists(testCasesPath))
             {
                 // Opened with shared read/write access so the file can be read while another
                 // process has it open.
-                FileStream fs = new FileStream(startupPath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                FileStream fs = new FileStream(testCasesPath, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
                 XmlTextReader reader = new XmlTextReader(fs);
                 // Turning off the resolver stops the reader from fetching external DTDs or
                 // entities named in the file.
@@ -365,7 +365,7 @@ namespace RoboFaxCtrl
 
         private void LoadSqlConfiguration()
         { 
-            if (File.Exists(sqlConfigPath))
+            if (File.Exists(serviceConfigPath))
             {
                 string dataSources = string.Empty;
                 string initialCatalog = string.Empty;
@@ -376,7 +376,7 @@ namespace RoboFaxCtrl
                 try
                 {
                     ExeConfigurationFileMap cfgMapFile = new ExeConfigurationFileMap();
-                    cfgMapFile.ExeConfigFilename = sqlConfigPath;
+                    cfgMapFile.ExeConfigFilename = serviceConfigPath;
                     System.Configuration.Configuration confFile = ConfigurationManager.OpenMappedExeConfiguration(cfgMapFile, ConfigurationUserLevel.None);
 
                     // The connection string is split on ';' and then each part at its first '=', so
@@ -385,29 +385,29 @@ namespace RoboFaxCtrl
                     string cfgStr = confFile.ConnectionStrings.ConnectionStrings["RBConnect"].ToString();
 
                     string[] configs = cfgStr.Split(new char[] { ';' }); 
-                    foreach(string i in configs)
+                    foreach(string part in configs)
                     {
-                        string[] ss = i.Split(new char[] { '=' }, 2);
-                        switch (ss[0].ToLowerInvariant())
+                        string[] keyValue = part.Split(new char[] { '=' }, 2);
+                        switch (keyValue[0].ToLowerInvariant())
                         { 
                             case "data source":
-                                dataSources = ss[1];
+                                dataSources = keyValue[1];
                                 break;
 
                             case "initial catalog":
-                                initialCatalog = ss[1];
+                                initialCatalog = keyValue[1];
                                 break;
 
                             case "persist security info":
-                                persistSecurityInfo = ss[1];
+                                persistSecurityInfo = keyValue[1];
                                 break;
 
                             case "user id":
-                                userID = ss[1];
+                                userID = keyValue[1];
                                 break;
 
                             case "password":
-                                password = ss[1];
+                                password = keyValue[1];
                                 break;
                         }
                     }
@@ -426,11 +426,11 @@ namespace RoboFaxCtrl
                 // leaves it unticked.
                 if (persistSecurityInfo.Equals("true", StringComparison.InvariantCultureIgnoreCase))
                 {
-                    cboDBPSI.Checked = true;
+                    chkDBPSI.Checked = true;
                 }
                 else
                 {
-                    cboDBPSI.Checked = false;
+                    chkDBPSI.Checked = false;
                 }
             }
 
@@ -542,9 +542,9 @@ namespace RoboFaxCtrl
             return result;
         }
 
-        private void cboDBPSI_CheckedChanged(object sender, EventArgs e)
+        private void chkDBPSI_CheckedChanged(object sender, EventArgs e)
         {
-            if (cboDBPSI.Checked)
+            if (chkDBPSI.Checked)
             {
                 txtDBPSI.Visible = false;
             }
@@ -564,7 +564,7 @@ namespace RoboFaxCtrl
             connString = string.Format(cfgString,
                                         txtDBSource.Text.Trim(),
                                         txtDBCatalog.Text.Trim(),
-                                        cboDBPSI.Checked.ToString(),
+                                        chkDBPSI.Checked.ToString(),
                                         txtDBUID.Text.Trim(),
                                         txtDBPwd.Text.Trim());
 
@@ -573,7 +573,7 @@ namespace RoboFaxCtrl
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
 
                 ExeConfigurationFileMap cfgMapFile = new ExeConfigurationFileMap();
-                cfgMapFile.ExeConfigFilename = sqlConfigPath;
+                cfgMapFile.ExeConfigFilename = serviceConfigPath;
                 System.Configuration.Configuration confFile = ConfigurationManager.OpenMappedExeConfiguration(cfgMapFile, ConfigurationUserLevel.None);
                 // The entry is removed and then added again so that a second save replaces the
                 // "RBConnect" string instead of adding a duplicate name.

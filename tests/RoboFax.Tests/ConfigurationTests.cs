@@ -18,7 +18,7 @@ namespace RoboFax.Tests
 
         private static System.Collections.Generic.List<string> SendTest(RoboFaxCtrl.frmMain main, params System.Action<Form>[] answers)
         {
-            return Ui.Answer(() => Ui.Get<RadButton>(main, "txtTest").PerformClick(), answers);
+            return Ui.Answer(() => Ui.Get<RadButton>(main, "btnTest").PerformClick(), answers);
         }
 
         private static void Recipient(Form input)

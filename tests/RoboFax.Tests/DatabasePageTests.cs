@@ -21,7 +21,7 @@ namespace RoboFax.Tests
             Ui.Get<TextBox>(main, "txtDBCatalog").Text = "fxc";
             Ui.Get<TextBox>(main, "txtDBUID").Text = "robo";
             Ui.Get<TextBox>(main, "txtDBPwd").Text = "secret";
-            Ui.Get<CheckBox>(main, "cboDBPSI").Checked = persist;
+            Ui.Get<CheckBox>(main, "chkDBPSI").Checked = persist;
             var seen = Ui.Answer(() => Ui.Get<Button>(main, "btnSaveDBCfg").PerformClick(), Ui.Close());
             Assert.Equal(new[] { "Configuration saved. Changes will be applied after RoboFax service restart." }, seen);
         }
@@ -36,7 +36,7 @@ namespace RoboFax.Tests
             using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3", "RoboFaxSvc.exe.config"))
             {
                 Assert.Equal(new[] { "db1", "fxc", "robo", "secret", "True" }, Connection(main));
-                Assert.True(Ui.Get<CheckBox>(main, "cboDBPSI").Checked);
+                Assert.True(Ui.Get<CheckBox>(main, "chkDBPSI").Checked);
             }
         }
 
@@ -63,7 +63,7 @@ namespace RoboFax.Tests
             using (RoboFaxCtrl.frmMain main = Ui.StartOn("radPageViewPage3", "RoboFaxSvc.exe.config"))
             {
                 Assert.Equal(new[] { "db3", "fx", "sa", "p=w", "no" }, Connection(main));
-                Assert.False(Ui.Get<CheckBox>(main, "cboDBPSI").Checked);
+                Assert.False(Ui.Get<CheckBox>(main, "chkDBPSI").Checked);
             }
         }
 

@@ -63,7 +63,7 @@ namespace RoboFax.Tests
                     edit =>
                     {
                         tag = Ui.Get<RadTextBox>(edit, "txtTag").Text;
-                        sendAsEmail = Ui.Get<RadCheckBox>(edit, "cboSendAsEmail").Checked;
+                        sendAsEmail = Ui.Get<RadCheckBox>(edit, "chkSendAsEmail").Checked;
                         Ui.Get<RadTextBox>(edit, "txtName").Text = "Third";
                         Save(edit);
                     },
@@ -91,7 +91,7 @@ namespace RoboFax.Tests
                     {
                         name = Ui.Get<RadTextBox>(edit, "txtName").Text;
                         hiddenBefore = !Ui.Get<RadTextBox>(edit, "txtServer").Visible;
-                        Ui.Get<RadCheckBox>(edit, "cboSendAsEmail").Checked = false;
+                        Ui.Get<RadCheckBox>(edit, "chkSendAsEmail").Checked = false;
                         shownAfter = new[] { "txtServer", "txtFXUser", "txtFxPass" }.All(n => Ui.Get<RadTextBox>(edit, n).Visible)
                             && Ui.Get<CheckBox>(edit, "chkHTTPS").Visible && Ui.Get<RadLabel>(edit, "lblUrl").Visible;
                         Ui.Get<RadTextBox>(edit, "txtServer").Text = "fax9.example.org";
@@ -212,7 +212,7 @@ namespace RoboFax.Tests
                 edit.Show();
                 Assert.True(Ui.Get<RadTextBox>(edit, "txtServer").Visible);
                 Assert.Equal("fax.example.org", Ui.Get<RadTextBox>(edit, "txtServer").Text);
-                Ui.Get<RadCheckBox>(edit, "cboSendAsEmail").Checked = true;
+                Ui.Get<RadCheckBox>(edit, "chkSendAsEmail").Checked = true;
                 Assert.False(Ui.Get<RadTextBox>(edit, "txtServer").Visible || Ui.Get<RadTextBox>(edit, "txtFXUser").Visible || Ui.Get<RadLabel>(edit, "lblPass").Visible);
             }
         }
