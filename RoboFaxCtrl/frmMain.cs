@@ -20,7 +20,7 @@ namespace RoboFaxCtrl
 {
     public partial class frmMain : Telerik.WinControls.UI.RadForm
     {
-        private List<RoboObj.CTestObj> testCases = new List<CTestObj>();
+        private List<CTestObj> testCases = new List<CTestObj>();
         private CConfig configuration = new CConfig();
         private CErrorInfo sqlErrCfg = new CErrorInfo();
         private string testCasesPath = Application.StartupPath + @"\TestCases.config";
@@ -514,8 +514,7 @@ namespace RoboFaxCtrl
 
         private void backgroundWorker1_DoWork(object sender, DoWorkEventArgs e)
         {
-            object sleepPeriod = e.Argument;
-            e.Result = CheckService(backgroundWorker1, (int)sleepPeriod);
+            e.Result = CheckService(backgroundWorker1, (int)e.Argument);
         }
 
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -559,9 +558,7 @@ namespace RoboFaxCtrl
             // The checkbox value is written through bool.ToString(), giving "True" or "False",
             // which the load path above reads back case-insensitively.
             string cfgString = "Data Source={0};Initial Catalog={1};Persist Security Info={2};User ID={3};Password={4}";
-            string connString = string.Empty;
-
-            connString = string.Format(cfgString,
+            string connString = string.Format(cfgString,
                                         txtDBSource.Text.Trim(),
                                         txtDBCatalog.Text.Trim(),
                                         chkDBPSI.Checked.ToString(),
