@@ -234,16 +234,17 @@ namespace RoboFaxCtrl
         {
             if (configuration != null)
             {
-                configuration.UseSSL = chkSSL.Checked;
-                configuration.SMTPUsername = txtUN.Text.Trim();
-                configuration.SMTPSenderEmail = txtSenderEmail.Text.Trim();
-                // A non-numeric port is refused, and in that case nothing is written to the file.
+                // A non-numeric port is refused before anything changes, and in that case neither
+                // the settings nor the file are touched.
                 int port;
                 if (!int.TryParse(txtPort.Text.Trim(), out port))
                 {
                     MessageBox.Show("Invalid entry: the port must be a whole number.", "Save Configuration");
                     return;
                 }
+                configuration.UseSSL = chkSSL.Checked;
+                configuration.SMTPUsername = txtUN.Text.Trim();
+                configuration.SMTPSenderEmail = txtSenderEmail.Text.Trim();
                 configuration.SMTPPort = port;
                 configuration.SMTPPassword = txtPwd.Text.Trim();
                 configuration.OutMailServer = txtOutSMTP.Text.Trim();
